@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public class CheckedDomainObject : DomainObject, ICheckedDomainObject
+    {
+        public bool IsChecked { get; set; }
+    }
+}

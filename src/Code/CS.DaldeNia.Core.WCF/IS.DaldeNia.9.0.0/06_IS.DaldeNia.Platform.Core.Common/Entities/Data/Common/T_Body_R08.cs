@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+namespace IS.DaldeNia.Platform.Core.Common
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlRootAttribute(Namespace = "", IsNullable = true)]
+    public class T_Body_R08
+    {
+
+        private T_Body_R08Claim[] claimField;
+
+        [XmlElementAttribute("Claim", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 0)]
+        public T_Body_R08Claim[] Claim
+        {
+            get
+            {
+                return this.claimField;
+            }
+            set
+            {
+                this.claimField = value;
+            }
+        }
+    }
+}

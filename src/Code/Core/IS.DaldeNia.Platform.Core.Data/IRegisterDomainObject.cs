@@ -1,0 +1,9 @@
+using System;
+
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public interface IRegisterDomainObject
+    {
+        Nullable<long> Person_Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public interface ICheckedDomainObject
+    {
+        bool IsChecked { get; set; }
+    }
+}

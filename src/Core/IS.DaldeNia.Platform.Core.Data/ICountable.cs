@@ -1,0 +1,11 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public interface ICountable
+    {
+        long Id { get; }
+
+        string Title { get; }
+
+        long Count { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public interface IStatusable
+    {
+        int? Status { get; }
+        string StatusText { get; }
+    }
+}

@@ -1,0 +1,33 @@
+namespace IS.DaldeNia.Platform.Core.Common {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("Q13", Namespace="", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class T_Q13 {
+        
+        private T_Q13QueryParameters queryParametersField;
+        
+        private ResponseControl responseControlField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public T_Q13QueryParameters QueryParameters {
+            get {
+                return this.queryParametersField;
+            }
+            set {
+                this.queryParametersField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ResponseControl ResponseControl {
+            get {
+                return this.responseControlField;
+            }
+            set {
+                this.responseControlField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using IS.DaldeNia.Platform.Core.Data.Interface;
+
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public class USMTTempCertificateView : USMTReportFederalTempCertificateSet, IMarkedForSending
+    {
+        public string ErrorText { get; set; }
+        public long? CertificateTimestamp { get; set; }
+        public bool MarkedForSending { get; set; }
+        public long? PersonNumber { get; set; }
+        public long? Operation_Id { get; set; }
+        public long? Numdoc { get; set; }
+        public int? StatusDeleted { get; set; }
+        public string ResultText { get; set; }
+        public string ConfirmStatusText
+        {
+            get
+            {
+                if (ConfirmStatus != null)
+                    switch ((int)ConfirmStatus)
+                    {
+                        case (int)UploadStatus.Initialization:
+                            return "Инициализация";
+
+                        case (int)UploadStatus.Upload:
+                            if (!this.CertificateTimestamp.HasValue)
+                            {
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.NotUploaded)
+                                    return "Запись удалена (Не отправлено)";
+
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Uploaded)
+                                    return "Запись удалена (Отправлено)";
+
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Processing)
+                                    return "Запись удалена (В обработке)";
+
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Error && this.ResultText.Contains("имеет отметку об удалении"))
+                                    return "Запись удалена (Имеет отметку)";
+
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Error)
+                                    return "Запись удалена (Произошла ошибка)";
+
+                                return "Запись удалена. Требуется выгрузка";
+                            }
+                            return "Успешно обработано в МСХ";
+
+                        case (int)UploadStatus.UploadWithError:
+                            if (!this.CertificateTimestamp.HasValue)
+                                return "Запись удалена";
+                            return "Обработано в МСХ с ошибками";
+
+                        case (int)UploadStatus.InQueueForDispatch:
+                            return "В очереди на отправку";
+
+                        case (int)UploadStatus.Sent:
+                            return "Отправлено в МСХ";
+                    }
+                return "";
+            }
+        }
+        public string RecordEditTypeText
+        {
+            get
+            {
+                if (RecordEditType == (int)TempCertificateEditStatuses.New) return "Новая";
+                else return "Измененная";
+            }
+        }
+        public string ErrorTextView
+        {
+            get
+            {
+                if (ConfirmStatus == (int)UploadStatus.UploadWithError)
+                    return this.ErrorText;
+                else return "";
+            }
+        }
+    }
+}

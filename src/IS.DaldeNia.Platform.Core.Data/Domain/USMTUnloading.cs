@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    public class USMTUnloadingView : USMTUnload
+    {
+        public string FullName { get; set; }
+    }
+}

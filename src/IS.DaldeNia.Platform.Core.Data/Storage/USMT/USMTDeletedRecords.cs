@@ -1,0 +1,58 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    using System;
+    using System.Data.Objects;
+    using System.Linq;
+
+    public class USMTDeletedRecordsView : USMTDeletedRecords, IMarkedForSending
+    {
+        public string PersonName { get; set; }
+
+        public string Data { get; set; }
+
+        public string OperationType { get; set; }
+
+        public DateTime? OperationDate { get; set; }
+
+        public long? Inspectorate_Id { get; set; }
+
+        public int? InspectorateCode { get; set; }
+
+        public string ResultText { get; set; }
+
+        public bool MarkedForSending { get; set; }
+
+        public string StatusTextView
+        {
+            get
+            {
+                if (this.Status == 0)
+                {
+                    return "Не отправлено";
+                }
+                 
+                if (this.Status == 1)
+                {
+                    return "В обработке";
+                }
+                 
+                if (this.Status == 2)
+                {
+                    return "Отправлено";
+                }
+                 
+                if (this.Status == 3 && this.ResultText.Contains("имеет отметку об удалении"))
+                {
+                    return "Удаление не выполнено(имеет отметку)";
+                }
+                 
+                if (this.Status == 3)
+                {
+                    return "Произошла ошибка";
+                }
+
+                return string.Empty;
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    using System;
+    using System.Data.Objects;
+    using System.Linq;
+
+    public class USMTErrorView : USMTError, IMarkedForSending
+    {
+        public long? Operation_Id { get; set; }
+
+        public int? InspectorateViewCode { get; set; }
+
+        public int? ConfirmStatus { get; set; }
+
+        public int? StatusInErrorSet { get; set; }
+
+        public long? Numdoc { get; set; }
+
+        public int? StatusDeleted { get; set; }
+
+        public string ResultText { get; set; }
+
+        public string StatusTextView
+        {
+            get
+            {
+                if (this.Operation_Id == null)
+                {
+                    if (this.ConfirmStatus != null)
+                    {
+                        if (this.StatusDeleted == 0)
+                        {
+                            return "Запись удалена (Не отправлено)";
+                        }
+
+                        if (this.StatusDeleted == 2)
+                        {
+                            return "Запись удалена (Отправлено)";
+                        }
+
+                        if (this.StatusDeleted == 1)
+                        {
+                            return "Запись удалена (В обработке)";
+                        }
+
+                        if (this.StatusDeleted == 3 && this.ResultText.Contains("имеет отметку об удалении"))
+                        {
+                            return "Запись удалена (Имеет отметку)";
+                        }
+
+                        if (this.StatusDeleted == 3 )
+                        {
+                            return "Запись удалена (Произошла ошибка)";
+                        }
+
+                        return "Запись удалена. Требуется выгрузка";
+
+                    }
+
+                    return "Запись удалена. Требуется выгрузка";
+                }
+                
+                if (this.Status == null)
+                {
+                    if (this.ConfirmStatus == null && this.StatusInErrorSet == 2)
+                    {
+                        return "Отмечено на отправку (сброс)";
+                    }
+                }
+                
+                return this.StatusText;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Platform.Core.Data.Enum
+{
+    public enum SpecialDocumentTypeEnum
+    {
+        CertificateIssueOperation,
+        TempCertificateIssue,
+        TimeResolutionIssueOperation
+    }
+}

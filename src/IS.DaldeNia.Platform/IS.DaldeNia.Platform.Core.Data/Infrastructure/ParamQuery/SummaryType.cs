@@ -1,0 +1,8 @@
+namespace IS.DaldeNia.Platform.Core.Data.Infrastructure.ParamQuery
+{
+    public enum SummaryType
+    {
+        SUM,
+        COUNT
+    }
+}

@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.Platform.Core.Data.Interface
+{
+    public interface IPerson
+    {
+        bool HasNoGostax { get; set; }
+    }
+}
