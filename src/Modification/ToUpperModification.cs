@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.Extentions;
 using IS.DaldeNia.Platform.Common.Attributes;
 
 namespace IS.DaldeNia.Platform.Core.Data

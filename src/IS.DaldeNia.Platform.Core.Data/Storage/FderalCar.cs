@@ -5,7 +5,6 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System.Data;
     using System.Data.Objects;
     using IS.DaldeNia.Platform.Core.Data.Domain.Registration;
-    using IS.DaldeNia.Platform.Core.Data.Domain.Subject;
     using IS.DaldeNia.Platform.Core.Data.Interface;
 
     public class FederalCarView

@@ -3,7 +3,6 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System;
     using System.Data.Objects;
 
-    using IS.DaldeNia.Platform.Core.Data.Domain.Document;
 
     public class FederalSpecialDocumentView
     {

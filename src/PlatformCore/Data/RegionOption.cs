@@ -1,5 +1,4 @@
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Core.Data.Interfaces;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

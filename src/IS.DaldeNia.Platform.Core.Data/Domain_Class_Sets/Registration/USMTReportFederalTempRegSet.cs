@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Core.Data.Data_Classes.Registration;
-using IS.DaldeNia.Platform.Core.Data.Classes;
 using IS.DaldeNia.Platform.Core.Data.Domain.Registration;
 using IS.DaldeNia.Platform.Core.Common;
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Core.Data.Validators;
 
 namespace IS.DaldeNia.Platform.Core.Data
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IS.DaldeNia.Platform.Core.Data.Attribute.Fields;
 
 namespace IS.DaldeNia.Platform.Core.Data.Enums
 {

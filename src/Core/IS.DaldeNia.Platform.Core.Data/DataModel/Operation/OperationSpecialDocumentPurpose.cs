@@ -1,5 +1,4 @@
 using IS.DaldeNia.Platform.Core.Data.Domain;
-using IS.DaldeNia.Platform.Core.Data.Domain.ReportLibrary;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

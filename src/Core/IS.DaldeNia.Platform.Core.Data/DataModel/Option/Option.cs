@@ -1,7 +1,6 @@
 using System;
 
 using IS.DaldeNia.Platform.Core.Data.Domain;
-using IS.DaldeNia.Platform.Core.Data.Domain.ReportLibrary;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using IS.DaldeNia.Platform.Core.Data.Domain;
-using IS.DaldeNia.Platform.Core.Data.Domain.ReportLibrary;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using IS.DaldeNia.Platform.Core.Data.Domain;
-using IS.DaldeNia.Platform.Core.Data.Domain.ReportLibrary;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Core.Data.Domain.References;
 
 namespace IS.DaldeNia.Platform.Core.Data
 {

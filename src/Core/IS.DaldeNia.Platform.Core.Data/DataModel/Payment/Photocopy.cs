@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using IS.DaldeNia.Platform.Core.Data.Domain;
-using IS.DaldeNia.Platform.Core.Data.Domain.ReportLibrary;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Platform.Core.Data.Interface
+{
+    /// <summary>
+    /// Представление записи реестра без даты операции
+    /// </summary>
+    public interface IRegisterViewWithotOperationDateDomainObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Platform.Core.Data.Infrastructure.Interface
+{
+    /// <summary>
+    /// Параметры запроса к таблице
+    /// </summary>
+    public interface IQueryParam
+    {
+    }
+}
