@@ -1,4 +1,4 @@
-using IS.DaldeNia.Platform.Core.Data;
+using System.Linq;
 using Xunit;
 
 namespace IS.DaldeNia.Platform.Core.Data.Tests
@@ -12,6 +12,30 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             new ToUpperModification().ConvertToUpperStringProperties(kbk, null);
             Assert.Equal("ABC", kbk.Code);
             Assert.Equal("примечание", kbk.Note);
+        }
+
+        [Fact]
+        public void NestedObjectAndCollectionItemsAreUpperCased()
+        {
+            var person = new Person { Region_Id = 46, City = "курск", Note = "примечание", Region = new Region(46, "курская область", true) };
+            person.PaymentDocument.Add(new PaymentDocument { Number = "пп-1", Note = "примечание" });
+
+            new ToUpperModification().ConvertToUpperStringProperties(person, null);
+
+            Assert.Equal("КУРСК", person.City);
+            Assert.Equal("примечание", person.Note);
+            Assert.Equal("КУРСКАЯ ОБЛАСТЬ", person.Region.Name);
+            Assert.Equal("ПП-1", person.PaymentDocument.Single().Number);
+            Assert.Equal("примечание", person.PaymentDocument.Single().Note);
+        }
+
+        [Fact]
+        public void ClassMarkedNotToUpperIsLeftAlone()
+        {
+            var address = new Address { Street = "ленина", City = "курск" };
+            new ToUpperModification().ConvertToUpperStringProperties(address, null);
+            Assert.Equal("ленина", address.Street);
+            Assert.Equal("курск", address.City);
         }
     }
 }
