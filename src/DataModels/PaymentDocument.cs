@@ -46,7 +46,7 @@ public class PaymentDocument : InspectorateDomainObject
     /// <summary>
     /// Конструктор
     /// </summary>
-    public PaymentDocument(string Number, string Purpose, decimal MoneySum, DateTime PaymentDate, DateTime PresentationDate, string Note, long Person_Id, string GISGMPPaymentId, string GISGMPBankIdentity, long? Inspector_Id, long PaymentDocumentType_Id, long Inspectorate_Id, string BankPayment, bool? IsClosed, string PaymentIdentifier, Person Person, PaymentDocumentType PaymentDocumentType, Inspectorate Inspectorate, Inspector Inspector)
+    public PaymentDocument(string Number, string Purpose, decimal MoneySum, DateTime PaymentDate, DateTime PresentationDate, string Note, long Person_Id, string GISGMPPaymentId, string GISGMPBankIdentity, long? Inspector_Id, long PaymentDocumentType_Id, long Inspectorate_Id, string BankPayment, bool? IsClosed, string PaymentIdentifier, Person Person, PaymentDocumentType PaymentDocumentType, Inspectorate Inspectorate, Inspector Inspector) : this()
     {
         this.Number = Number;
         this.Purpose = Purpose;

@@ -46,7 +46,7 @@ public class Role : DomainObject
     /// <summary>
     /// Конструктор объекта "Роль" с параметрами
     /// </summary>
-    public Role(string Name, bool? IsMain)
+    public Role(string Name, bool? IsMain) : this()
     {
         this.Name = Name;
         this.IsMain = IsMain;

@@ -96,7 +96,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         }
 
         [Newtonsoft.Json.JsonIgnore]
-        public string CodeNote { get { return this.Code.ToString() + (this.PaymentGroup != null ? " (" + this.PaymentGroup.Name + ")" : String.Empty); } }
+        public string CodeNote { get { return this.Code + (this.PaymentGroup != null ? " (" + this.PaymentGroup.Name + ")" : String.Empty); } }
 
         public string PaymentGroupName
         {

@@ -49,7 +49,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             this.SubmittedDocument = new HashSet<SubmittedDocument>();            
         }
 
-        public Operation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, OperationType OperationType, Person Person, Inspector Inspector)
+        public Operation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, OperationType OperationType, Person Person, Inspector Inspector) : this()
         {
             this.OperationDate = OperationDate;
             this.Note = Note;

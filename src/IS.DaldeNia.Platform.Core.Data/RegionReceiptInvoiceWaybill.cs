@@ -26,7 +26,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             this.SpecialDocumentBlock = new HashSet<SpecialDocumentBlock>();
         }
 
-        public RegionReceiptInvoiceWaybill(DateTime OperationDate, DateTime DocumentDate, string Number, string Note, string CoveringDocument, Inspector Inspector, Supplier Supplier)
+        public RegionReceiptInvoiceWaybill(DateTime OperationDate, DateTime DocumentDate, string Number, string Note, string CoveringDocument, Inspector Inspector, Supplier Supplier) : this()
         {
             this.OperationDate = OperationDate;
             this.DocumentDate = DocumentDate;

@@ -31,7 +31,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             this.OperationSpecialDocument = new HashSet<OperationSpecialDocument>();
         }
 
-        public SpecialDocument(int Number, string Note, long SpecialDocumentBlock_Id, bool NoUsmt, SpecialDocumentBlock SpecialDocumentBlock)
+        public SpecialDocument(int Number, string Note, long SpecialDocumentBlock_Id, bool NoUsmt, SpecialDocumentBlock SpecialDocumentBlock) : this()
         {
             this.Number = Number;
             this.Note = Note;

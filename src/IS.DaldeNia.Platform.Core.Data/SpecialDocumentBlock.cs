@@ -30,7 +30,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             this.InspectorateSpecialDocumentBlock = new HashSet<InspectorateSpecialDocumentBlock>();
         }
 
-        public SpecialDocumentBlock(string Serie, string Note, decimal Price, int StartNumber, int EndNumber, bool IsCreatedInInspectorate, long Subtype_Id, Subtype Subtype, RegionReceiptInvoiceWaybill ReceiptInvoiceWaybill)
+        public SpecialDocumentBlock(string Serie, string Note, decimal Price, int StartNumber, int EndNumber, bool IsCreatedInInspectorate, long Subtype_Id, Subtype Subtype, RegionReceiptInvoiceWaybill ReceiptInvoiceWaybill) : this()
         {
             this.Serie = Serie;
             this.Note = Note;

@@ -20,7 +20,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             this.Subtype = new HashSet<Subtype>();
         }
 
-        public SpecialDocumentType(string Name)
+        public SpecialDocumentType(string Name) : this()
         {
             this.Name = Name;
         }

@@ -40,6 +40,18 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
         }
 
         [Fact]
+        public void ConstructorWithParametersPreparesCollections()
+        {
+            var role = new Role("Администратор", true);
+            role.ChildRole.Add(new Role());
+            role.InspectorRole.Add(new InspectorRole());
+
+            Assert.Single(role.ChildRole);
+            Assert.Single(role.InspectorRole);
+            Assert.Empty(new PaymentGroup("Штраф").KBK);
+        }
+
+        [Fact]
         public void JsonLeavesOutJsonIgnoreProperties()
         {
             var json = JsonConvert.SerializeObject(new PaidAction { KBK = "123", Operation = new Operation() });

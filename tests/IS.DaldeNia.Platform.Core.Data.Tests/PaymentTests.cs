@@ -36,6 +36,13 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
         }
 
         [Fact]
+        public void KbkCodeNote()
+        {
+            Assert.Equal("18811601000 (Штраф)", new KBK { Code = "18811601000", PaymentGroup = new PaymentGroup("Штраф") }.CodeNote);
+            Assert.Equal("", new KBK().CodeNote);
+        }
+
+        [Fact]
         public void NameForReport()
         {
             Assert.Equal("всех платежей", new PaymentGroup { Id = 0 }.NameForReport);

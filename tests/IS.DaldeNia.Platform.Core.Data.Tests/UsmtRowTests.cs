@@ -14,7 +14,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             foreach (var confirm in ConfirmStatuses)
                 foreach (var deleted in DeletionStatuses)
                     foreach (var timestamp in Timestamps)
-                        foreach (var resultText in new[] { "", "Запись имеет отметку об удалении" })
+                        foreach (var resultText in new[] { "", null, "Запись имеет отметку об удалении" })
                         {
                             var expected = new USMTAdministrativeViolationView { ConfirmStatus = confirm, StatusDeleted = deleted, ViolationTimestamp = timestamp, ResultText = resultText, RecordEditType = confirm, ErrorText = "Ошибка" };
 
@@ -48,6 +48,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("Запись удалена (Отправлено)", new USMTAdministrativeViolationView { ConfirmStatus = 3, StatusDeleted = 2 }.ConfirmStatusText);
             Assert.Equal("Запись удалена (Имеет отметку)", new USMTAdministrativeViolationView { ConfirmStatus = 3, StatusDeleted = 3, ResultText = "Запись имеет отметку об удалении" }.ConfirmStatusText);
             Assert.Equal("Запись удалена. Требуется выгрузка", new USMTAdministrativeViolationView { ConfirmStatus = 3 }.ConfirmStatusText);
+            Assert.Equal("Запись удалена (Произошла ошибка)", new USMTAdministrativeViolationView { ConfirmStatus = 3, StatusDeleted = 3 }.ConfirmStatusText);
             Assert.Equal("Обработано в МСХ с ошибками", new USMTAdministrativeViolationView { ConfirmStatus = 4, ViolationTimestamp = 1 }.ConfirmStatusText);
             Assert.Equal("Ошибка", new USMTAdministrativeViolationView { ConfirmStatus = 4, ErrorText = "Ошибка" }.ErrorTextView);
             Assert.Equal("", new USMTAdministrativeViolationView { ConfirmStatus = 3, ErrorText = "Ошибка" }.ErrorTextView);
@@ -75,10 +76,12 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("Запись удалена. Требуется выгрузка", new USMTErrorView().StatusTextView);
             Assert.Equal("Отмечено на отправку (сброс)", new USMTErrorView { Operation_Id = 1, StatusInErrorSet = 2 }.StatusTextView);
             Assert.Equal("Отправлено", new USMTErrorView { Operation_Id = 1, Status = 1 }.StatusTextView);
+            Assert.Equal("Запись удалена (Произошла ошибка)", new USMTErrorView { ConfirmStatus = 3, StatusDeleted = 3 }.StatusTextView);
 
             Assert.Equal("Не отправлено", new USMTDeletedRecordsView { Status = 0 }.StatusTextView);
             Assert.Equal("Удаление не выполнено(имеет отметку)", new USMTDeletedRecordsView { Status = 3, ResultText = "имеет отметку об удалении" }.StatusTextView);
             Assert.Equal("Произошла ошибка", new USMTDeletedRecordsView { Status = 3, ResultText = "" }.StatusTextView);
+            Assert.Equal("Произошла ошибка", new USMTDeletedRecordsView { Status = 3 }.StatusTextView);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                                 if (this.StatusDeleted == (int)DocumentDeletionStatus.Processing)
                                     return "Запись удалена (В обработке)";
 
-                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Error && this.ResultText.Contains("имеет отметку об удалении"))
+                                if (this.StatusDeleted == (int)DocumentDeletionStatus.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                                     return "Запись удалена (Имеет отметку)";
 
                                 if (this.StatusDeleted == (int)DocumentDeletionStatus.Error)

@@ -43,7 +43,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             RegionReceiptInvoiceWaybill = new HashSet<RegionReceiptInvoiceWaybill>();
         }
 
-        public Supplier(string Name, string Code)
+        public Supplier(string Name, string Code) : this()
         {
             this.Name = Name;
             this.Code = Code;

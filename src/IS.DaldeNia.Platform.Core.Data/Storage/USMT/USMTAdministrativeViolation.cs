@@ -49,7 +49,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                                 return "Запись удалена (В обработке)";
                             }
 
-                            if (this.StatusDeleted == 3 && this.ResultText.Contains("имеет отметку об удалении"))
+                            if (this.StatusDeleted == 3 && this.ResultText?.Contains("имеет отметку об удалении") == true)
                             {
                                 return "Запись удалена (Имеет отметку)";
                             }

@@ -41,7 +41,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                     return "Отправлено";
                 }
                  
-                if (this.Status == 3 && this.ResultText.Contains("имеет отметку об удалении"))
+                if (this.Status == 3 && this.ResultText?.Contains("имеет отметку об удалении") == true)
                 {
                     return "Удаление не выполнено(имеет отметку)";
                 }

@@ -32,7 +32,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         }
 
         public DelegatedRights(Int64 Inspector_Id, Int64 InspectorOwner_Id, DateTime Date, DateTime DateBegin, DateTime DateEnd, Inspector Inspector, Inspector InspectorOwner)
-            : base()
+            : this()
         {
             this.Inspector_Id = Inspector_Id;
             this.InspectorOwner_Id = InspectorOwner_Id;

@@ -27,7 +27,7 @@ namespace IS.DaldeNia.Platform.Core.Data
 			this.Payment = new HashSet<Payment>();
 		}
 
-		public PaidAction(decimal Price, long PaidActionType_Id, string KBK, long Operation_Id, Operation Operation, PaidActionType PaidActionType)
+		public PaidAction(decimal Price, long PaidActionType_Id, string KBK, long Operation_Id, Operation Operation, PaidActionType PaidActionType) : this()
 		{
 			this.Price = Price;
 			this.PaidActionType_Id = PaidActionType_Id;

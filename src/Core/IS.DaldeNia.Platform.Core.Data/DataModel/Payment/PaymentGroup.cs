@@ -36,7 +36,7 @@ namespace IS.DaldeNia.Platform.Core.Data
 			this.KBK = new HashSet<KBK>();
 		}
 
-		public PaymentGroup(string Name)
+		public PaymentGroup(string Name) : this()
 		{
 			this.Name = Name;
 

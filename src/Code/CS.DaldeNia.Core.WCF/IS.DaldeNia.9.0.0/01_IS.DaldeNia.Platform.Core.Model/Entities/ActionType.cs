@@ -22,7 +22,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         public ActionType()
         { PaidActionType = new HashSet<PaidActionType>(); }
 
-        public ActionType(string Name, string ModuleName)
+        public ActionType(string Name, string ModuleName) : this()
         {
             this.Name = Name;
             this.ModuleName = ModuleName;
