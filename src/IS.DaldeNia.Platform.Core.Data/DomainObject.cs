@@ -26,12 +26,12 @@ namespace IS.DaldeNia.Platform.Core.Data
 
         public static long GetNumber(byte regionCode, int inspectorateCode, int workplaceCode, int number)
         {
-            return (long)(workplaceCode * Convert.ToInt64(Math.Pow(10, 6))) + (long)(inspectorateCode * Convert.ToInt64(Math.Pow(10, 7))) + (long)(regionCode * Convert.ToInt64(Math.Pow(10, 10))) + number;
+            return workplaceCode * Convert.ToInt64(Math.Pow(10, 6)) + inspectorateCode * Convert.ToInt64(Math.Pow(10, 7)) + regionCode * Convert.ToInt64(Math.Pow(10, 10)) + number;
         }
 
         public static long GetId(byte regionCode, int inspectorateCode, int workplaceCode, int number)
         {
-            return (long)(workplaceCode * Convert.ToInt64(Math.Pow(10, 11))) + (long)(inspectorateCode * Convert.ToInt64(Math.Pow(10, 12))) + (long)(regionCode * Convert.ToInt64(Math.Pow(10, 15))) + number;
+            return workplaceCode * Convert.ToInt64(Math.Pow(10, 11)) + inspectorateCode * Convert.ToInt64(Math.Pow(10, 12)) + regionCode * Convert.ToInt64(Math.Pow(10, 15)) + number;
         }
         #endregion
     }

@@ -498,7 +498,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _inn = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _inn = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Inn");
             }
         }
@@ -514,7 +514,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _email = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _email = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Email");
             }
         }
@@ -530,7 +530,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _phoneNumber = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _phoneNumber = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("PhoneNumber");
             }
         }
@@ -546,7 +546,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _phoneForSms = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _phoneForSms = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("PhoneForSms");
             }
         }
@@ -562,7 +562,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _fNSState = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _fNSState = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("FNSState");
             }
         }
@@ -578,7 +578,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _receivershipName = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _receivershipName = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("ReceivershipName");
             }
         }
@@ -594,7 +594,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _fax = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _fax = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Fax");
             }
         }
@@ -627,7 +627,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _note = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _note = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Note");
             }
         }
@@ -674,7 +674,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _zipCode = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _zipCode = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("ZipCode");
             }
         }
@@ -690,7 +690,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _regionDistrict = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _regionDistrict = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("RegionDistrict");
             }
         }
@@ -706,7 +706,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _city = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _city = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("City");
             }
         }
@@ -722,7 +722,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _village = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _village = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Village");
             }
         }
@@ -738,7 +738,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _cityDistrict = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _cityDistrict = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("CityDistrict");
             }
         }
@@ -754,7 +754,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _street = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _street = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Street");
             }
         }
@@ -770,7 +770,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _houseNumber = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _houseNumber = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("HouseNumber");
             }
         }
@@ -786,7 +786,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _building = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _building = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Building");
             }
         }
@@ -802,7 +802,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _apartmentNumber = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _apartmentNumber = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("ApartmentNumber");
             }
         }
@@ -866,7 +866,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _ruralSettlement = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _ruralSettlement = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("RuralSettlement");
             }
         }
@@ -881,7 +881,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _factualAdres = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _factualAdres = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("FactualAdres");
             }
         }
@@ -897,7 +897,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _oKATOCode = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _oKATOCode = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("OKATOCode");
             }
         }
@@ -942,7 +942,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _receivershipCause = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _receivershipCause = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("ReceivershipCause");
             }
         }
@@ -972,7 +972,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _receivershipRemovingCause = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _receivershipRemovingCause = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("ReceivershipRemovingCause");
             }
         }
@@ -1048,7 +1048,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _planningStructure = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _planningStructure = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("PlanningStructure");
             }
         }
@@ -1063,7 +1063,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _district = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _district = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("District");
             }
         }
@@ -1155,7 +1155,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _floor = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _floor = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Floor");
             }
         }
@@ -1171,7 +1171,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _entrance = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _entrance = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Entrance");
             }
         }

@@ -64,7 +64,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _name = (String.IsNullOrWhiteSpace(value) ? (string)null : value);
+                _name = (String.IsNullOrWhiteSpace(value) ? null : value);
                 OnPropertyChanged("Name");
             }
         }

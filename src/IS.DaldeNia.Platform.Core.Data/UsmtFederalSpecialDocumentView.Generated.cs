@@ -5,7 +5,7 @@ using IS.DaldeNia.Platform.Core.Data.Domain.Registration;
 
 // ReSharper disable once CheckNamespace
 namespace IS.DaldeNia.Platform.Core.Data {
-	#region TALTATORUsmtSpecialDocumentView
+	#region UsmtFederalSpecialDocumentView
 	/// <summary>
 	/// Сведения бланка строгой отчетности
 	/// </summary>

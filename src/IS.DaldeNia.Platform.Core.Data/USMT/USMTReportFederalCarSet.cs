@@ -826,7 +826,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _getByGRZReason; }
             set 
             { 
-                _getByGRZReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _getByGRZReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("GetByGRZReason");
             }
         }
@@ -887,7 +887,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mark; }
             set 
             { 
-                _mark = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mark = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Mark");
             }
         }
@@ -908,7 +908,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _markGroupName; }
             set 
             { 
-                _markGroupName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _markGroupName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MarkGroupName");
             }
         }
@@ -919,7 +919,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _carName; }
             set 
             { 
-                _carName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _carName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CarName");
             }
         }
@@ -930,7 +930,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _vIN; }
             set 
             { 
-                _vIN = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _vIN = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("VIN");
             }
         }
@@ -961,7 +961,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _engineNumber; }
             set 
             { 
-                _engineNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _engineNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("EngineNumber");
             }
         }
@@ -972,7 +972,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _workNumber; }
             set 
             { 
-                _workNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _workNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("WorkNumber");
             }
         }
@@ -983,7 +983,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _transmissionNumber; }
             set 
             { 
-                _transmissionNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _transmissionNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("TransmissionNumber");
             }
         }
@@ -994,7 +994,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mainAxleNumber; }
             set 
             { 
-                _mainAxleNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mainAxleNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MainAxleNumber");
             }
         }
@@ -1005,7 +1005,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _otherAxleNumbers; }
             set 
             { 
-                _otherAxleNumbers = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _otherAxleNumbers = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OtherAxleNumbers");
             }
         }
@@ -1016,7 +1016,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _color; }
             set 
             { 
-                _color = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _color = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Color");
             }
         }
@@ -1037,7 +1037,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _category; }
             set 
             { 
-                _category = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _category = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Category");
             }
         }
@@ -1048,7 +1048,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _engineModel; }
             set 
             { 
-                _engineModel = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _engineModel = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("EngineModel");
             }
         }
@@ -1089,7 +1089,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _issuedGrz; }
             set 
             { 
-                _issuedGrz = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _issuedGrz = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IssuedGrz");
             }
         }
@@ -1100,7 +1100,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _issuedSvr; }
             set 
             { 
-                _issuedSvr = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _issuedSvr = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IssuedSvr");
             }
         }
@@ -1111,7 +1111,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _issuedPsm; }
             set 
             { 
-                _issuedPsm = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _issuedPsm = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IssuedPsm");
             }
         }
@@ -1122,7 +1122,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmSerie; }
             set 
             { 
-                _currentPsmSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmSerie");
             }
         }
@@ -1133,7 +1133,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmNumber; }
             set 
             { 
-                _currentPsmNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmNumber");
             }
         }
@@ -1144,7 +1144,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmIssued; }
             set 
             { 
-                _currentPsmIssued = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmIssued = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmIssued");
             }
         }
@@ -1165,7 +1165,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _grzNumber; }
             set 
             { 
-                _grzNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _grzNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("GrzNumber");
             }
         }
@@ -1176,7 +1176,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _grzSerie; }
             set 
             { 
-                _grzSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _grzSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("GrzSerie");
             }
         }
@@ -1197,7 +1197,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _subtypeType; }
             set 
             { 
-                _subtypeType = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _subtypeType = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SubtypeType");
             }
         }
@@ -1208,7 +1208,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _svrNumber; }
             set 
             { 
-                _svrNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _svrNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SvrNumber");
             }
         }
@@ -1219,7 +1219,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _svrSerie; }
             set 
             { 
-                _svrSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _svrSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SvrSerie");
             }
         }
@@ -1230,7 +1230,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _psmNumber; }
             set 
             { 
-                _psmNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _psmNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PsmNumber");
             }
         }
@@ -1241,7 +1241,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _psmSerie; }
             set 
             { 
-                _psmSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _psmSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PsmSerie");
             }
         }
@@ -1252,7 +1252,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardSvr; }
             set 
             { 
-                _discardSvr = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardSvr = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardSvr");
             }
         }
@@ -1263,7 +1263,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardPsm; }
             set 
             { 
-                _discardPsm = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardPsm = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardPsm");
             }
         }
@@ -1274,7 +1274,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardSvrSerie; }
             set 
             { 
-                _discardSvrSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardSvrSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardSvrSerie");
             }
         }
@@ -1285,7 +1285,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardSvrNumber; }
             set 
             { 
-                _discardSvrNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardSvrNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardSvrNumber");
             }
         }
@@ -1296,7 +1296,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardSvrIssued; }
             set 
             { 
-                _discardSvrIssued = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardSvrIssued = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardSvrIssued");
             }
         }
@@ -1317,7 +1317,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardPsmSerie; }
             set 
             { 
-                _discardPsmSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardPsmSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardPsmSerie");
             }
         }
@@ -1328,7 +1328,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardPsmNumber; }
             set 
             { 
-                _discardPsmNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardPsmNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardPsmNumber");
             }
         }
@@ -1339,7 +1339,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _discardPsmIssued; }
             set 
             { 
-                _discardPsmIssued = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _discardPsmIssued = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DiscardPsmIssued");
             }
         }
@@ -1359,7 +1359,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _ownershipDocument; }
             set 
             { 
-                _ownershipDocument = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _ownershipDocument = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OwnershipDocument");
             }
         }
@@ -1371,7 +1371,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _note; }
             set 
             { 
-                _note = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _note = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Note");
             }
         }
@@ -1382,7 +1382,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _specialNotes; }
             set 
             { 
-                _specialNotes = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _specialNotes = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SpecialNotes");
             }
         }
@@ -1393,7 +1393,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _svrNotes; }
             set 
             { 
-                _svrNotes = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _svrNotes = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SvrNotes");
             }
         }
@@ -1404,7 +1404,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _originFactoryName; }
             set 
             { 
-                _originFactoryName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _originFactoryName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OriginFactoryName");
             }
         }
@@ -1415,7 +1415,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _originFactoryAddress; }
             set 
             { 
-                _originFactoryAddress = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _originFactoryAddress = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OriginFactoryAddress");
             }
         }
@@ -1426,7 +1426,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _certificateNumber; }
             set 
             { 
-                _certificateNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _certificateNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CertificateNumber");
             }
         }
@@ -1437,7 +1437,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _certificateIssued; }
             set 
             { 
-                _certificateIssued = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _certificateIssued = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CertificateIssued");
             }
         }
@@ -1458,7 +1458,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _certificate; }
             set 
             { 
-                _certificate = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _certificate = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Certificate");
             }
         }
@@ -1479,7 +1479,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _changeReason; }
             set 
             { 
-                _changeReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _changeReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ChangeReason");
             }
         }
@@ -1540,7 +1540,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isWriteOff; }
             set 
             { 
-                _isWriteOff = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isWriteOff = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsWriteOff");
             }
         }
@@ -1551,7 +1551,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _deregistrationReason; }
             set 
             { 
-                _deregistrationReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _deregistrationReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DeregistrationReason");
             }
         }
@@ -1622,7 +1622,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _moverType; }
             set 
             { 
-                _moverType = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _moverType = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MoverType");
             }
         }
@@ -1653,7 +1653,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _inspectorate; }
             set 
             { 
-                _inspectorate = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _inspectorate = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Inspectorate");
             }
         }
@@ -1664,7 +1664,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isInMortgage; }
             set 
             { 
-                _isInMortgage = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isInMortgage = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsInMortgage");
             }
         }
@@ -1675,7 +1675,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isInLeasing; }
             set 
             { 
-                _isInLeasing = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isInLeasing = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsInLeasing");
             }
         }
@@ -1686,7 +1686,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isInConstraint; }
             set 
             { 
-                _isInConstraint = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isInConstraint = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsInConstraint");
             }
         }
@@ -1697,7 +1697,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _hasCheckup; }
             set 
             { 
-                _hasCheckup = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _hasCheckup = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("HasCheckup");
             }
         }
@@ -1728,7 +1728,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupSpecialMarks; }
             set 
             { 
-                _checkupSpecialMarks = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupSpecialMarks = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupSpecialMarks");
             }
         }
@@ -1749,7 +1749,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupResult; }
             set 
             { 
-                _checkupResult = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupResult = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupResult");
             }
         }
@@ -1770,7 +1770,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupSerieNumber; }
             set 
             { 
-                _checkupSerieNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupSerieNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupSerieNumber");
             }
         }
@@ -1781,7 +1781,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupNumberOfAct; }
             set 
             { 
-                _checkupNumberOfAct = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupNumberOfAct = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupNumberOfAct");
             }
         }
@@ -1792,7 +1792,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupSerie; }
             set 
             { 
-                _checkupSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupSerie");
             }
         }
@@ -1803,7 +1803,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupNumber; }
             set 
             { 
-                _checkupNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupNumber");
             }
         }
@@ -1814,7 +1814,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupInspectorName; }
             set 
             { 
-                _checkupInspectorName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupInspectorName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupInspectorName");
             }
         }
@@ -1825,7 +1825,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupInspectorPost; }
             set 
             { 
-                _checkupInspectorPost = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupInspectorPost = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupInspectorPost");
             }
         }
@@ -1836,7 +1836,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupInspectorateName; }
             set 
             { 
-                _checkupInspectorateName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupInspectorateName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupInspectorateName");
             }
         }
@@ -1857,7 +1857,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompany; }
             set 
             { 
-                _leasingCompany = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompany = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompany");
             }
         }
@@ -1868,7 +1868,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyAddress; }
             set 
             { 
-                _leasingCompanyAddress = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyAddress = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyAddress");
             }
         }
@@ -1879,7 +1879,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyInn; }
             set 
             { 
-                _leasingCompanyInn = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyInn = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyInn");
             }
         }
@@ -1890,7 +1890,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyOgrn; }
             set 
             { 
-                _leasingCompanyOgrn = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyOgrn = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyOgrn");
             }
         }
@@ -1901,7 +1901,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyKpp; }
             set 
             { 
-                _leasingCompanyKpp = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyKpp = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyKpp");
             }
         }
@@ -1912,7 +1912,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyPhoneNumber; }
             set 
             { 
-                _leasingCompanyPhoneNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyPhoneNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyPhoneNumber");
             }
         }
@@ -1943,7 +1943,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingContractNumber; }
             set 
             { 
-                _leasingContractNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingContractNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingContractNumber");
             }
         }
@@ -1974,7 +1974,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingNote; }
             set 
             { 
-                _leasingNote = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingNote = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingNote");
             }
         }
@@ -1995,7 +1995,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingRemovalReason; }
             set 
             { 
-                _leasingRemovalReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingRemovalReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingRemovalReason");
             }
         }
@@ -2016,7 +2016,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _constraintReason; }
             set 
             { 
-                _constraintReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _constraintReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ConstraintReason");
             }
         }
@@ -2027,7 +2027,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _constraintTypeName; }
             set 
             { 
-                _constraintTypeName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _constraintTypeName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ConstraintTypeName");
             }
         }
@@ -2048,7 +2048,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _constraintRemovalReason; }
             set 
             { 
-                _constraintRemovalReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _constraintRemovalReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ConstraintRemovalReason");
             }
         }
@@ -2059,7 +2059,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoSerie; }
             set 
             { 
-                _osagoSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoSerie");
             }
         }
@@ -2070,7 +2070,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoNumber; }
             set 
             { 
-                _osagoNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoNumber");
             }
         }
@@ -2081,7 +2081,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osago; }
             set 
             { 
-                _osago = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osago = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Osago");
             }
         }
@@ -2112,7 +2112,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _insuranceCompanyName; }
             set 
             { 
-                _insuranceCompanyName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _insuranceCompanyName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("InsuranceCompanyName");
             }
         }
@@ -2123,7 +2123,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _insuranceCompanyAddress; }
             set 
             { 
-                _insuranceCompanyAddress = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _insuranceCompanyAddress = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("InsuranceCompanyAddress");
             }
         }
@@ -2134,7 +2134,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoNote; }
             set 
             { 
-                _osagoNote = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoNote = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoNote");
             }
         }
@@ -2155,7 +2155,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageContractNumber; }
             set 
             { 
-                _mortgageContractNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageContractNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageContractNumber");
             }
         }
@@ -2196,7 +2196,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageeName; }
             set 
             { 
-                _mortgageeName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageeName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageeName");
             }
         }
@@ -2217,7 +2217,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageRemovalReason; }
             set 
             { 
-                _mortgageRemovalReason = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageRemovalReason = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageRemovalReason");
             }
         }
@@ -2228,7 +2228,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _depositorSerieNumber; }
             set 
             { 
-                _depositorSerieNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _depositorSerieNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DepositorSerieNumber");
             }
         }
@@ -2239,7 +2239,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageeSerieNumber; }
             set 
             { 
-                _mortgageeSerieNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageeSerieNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageeSerieNumber");
             }
         }
@@ -2250,7 +2250,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageInspectorateName; }
             set 
             { 
-                _mortgageInspectorateName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageInspectorateName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageInspectorateName");
             }
         }
@@ -2270,7 +2270,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _aggregateDocument; }
             set 
             { 
-                _aggregateDocument = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _aggregateDocument = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("AggregateDocument");
             }
         }
@@ -2281,7 +2281,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isTempCheckup; }
             set 
             { 
-                _isTempCheckup = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isTempCheckup = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsTempCheckup");
             }
         }
@@ -2312,7 +2312,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _mortgageeAddress; }
             set 
             { 
-                _mortgageeAddress = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _mortgageeAddress = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MortgageeAddress");
             }
         }
@@ -2323,7 +2323,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _depositorSerie; }
             set 
             { 
-                _depositorSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _depositorSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DepositorSerie");
             }
         }
@@ -2334,7 +2334,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _depositorNumber; }
             set 
             { 
-                _depositorNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _depositorNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("DepositorNumber");
             }
         }
@@ -2345,7 +2345,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _hasOsago; }
             set 
             { 
-                _hasOsago = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _hasOsago = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("HasOsago");
             }
         }
@@ -2356,7 +2356,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _operationType; }
             set 
             { 
-                _operationType = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _operationType = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OperationType");
             }
         }
@@ -2387,7 +2387,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _surname; }
             set 
             { 
-                _surname = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _surname = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Surname");
             }
         }
@@ -2398,7 +2398,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _firstname; }
             set 
             { 
-                _firstname = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _firstname = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Firstname");
             }
         }
@@ -2409,7 +2409,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _middlename; }
             set 
             { 
-                _middlename = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _middlename = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Middlename");
             }
         }
@@ -2420,7 +2420,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _sex; }
             set 
             { 
-                _sex = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _sex = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Sex");
             }
         }
@@ -2441,7 +2441,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _birthPlace; }
             set 
             { 
-                _birthPlace = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _birthPlace = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("BirthPlace");
             }
         }
@@ -2452,7 +2452,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _citizenship; }
             set 
             { 
-                _citizenship = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _citizenship = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Citizenship");
             }
         }
@@ -2483,7 +2483,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentTypeName; }
             set 
             { 
-                _identityDocumentTypeName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentTypeName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentTypeName");
             }
         }
@@ -2494,7 +2494,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentNumber; }
             set 
             { 
-                _identityDocumentNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentNumber");
             }
         }
@@ -2515,7 +2515,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentIssued; }
             set 
             { 
-                _identityDocumentIssued = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentIssued = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentIssued");
             }
         }
@@ -2536,7 +2536,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _address; }
             set 
             { 
-                _address = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _address = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Address");
             }
         }
@@ -2547,7 +2547,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _region; }
             set 
             { 
-                _region = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _region = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Region");
             }
         }
@@ -2558,7 +2558,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _regionDistrict; }
             set 
             { 
-                _regionDistrict = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _regionDistrict = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("RegionDistrict");
             }
         }
@@ -2569,7 +2569,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _village; }
             set 
             { 
-                _village = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _village = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Village");
             }
         }
@@ -2580,7 +2580,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _city; }
             set 
             { 
-                _city = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _city = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("City");
             }
         }
@@ -2591,7 +2591,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _cityDistrict; }
             set 
             { 
-                _cityDistrict = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _cityDistrict = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CityDistrict");
             }
         }
@@ -2602,7 +2602,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _street; }
             set 
             { 
-                _street = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _street = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Street");
             }
         }
@@ -2613,7 +2613,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _houseNumber; }
             set 
             { 
-                _houseNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _houseNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("HouseNumber");
             }
         }
@@ -2624,7 +2624,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _apartmentNumber; }
             set 
             { 
-                _apartmentNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _apartmentNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ApartmentNumber");
             }
         }
@@ -2635,7 +2635,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _building; }
             set 
             { 
-                _building = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _building = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Building");
             }
         }
@@ -2646,7 +2646,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _zipCode; }
             set 
             { 
-                _zipCode = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _zipCode = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ZipCode");
             }
         }
@@ -2657,7 +2657,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _physicalPersonGroup; }
             set 
             { 
-                _physicalPersonGroup = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _physicalPersonGroup = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PhysicalPersonGroup");
             }
         }
@@ -2668,7 +2668,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _phoneNumber; }
             set 
             { 
-                _phoneNumber = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _phoneNumber = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PhoneNumber");
             }
         }
@@ -2679,7 +2679,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isApk; }
             set 
             { 
-                _isApk = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isApk = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsApk");
             }
         }
@@ -2690,7 +2690,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _kpp; }
             set 
             { 
-                _kpp = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _kpp = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Kpp");
             }
         }
@@ -2711,7 +2711,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _personName; }
             set 
             { 
-                _personName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _personName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PersonName");
             }
         }
@@ -2722,7 +2722,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _inn; }
             set 
             { 
-                _inn = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _inn = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Inn");
             }
         }
@@ -2733,7 +2733,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _ogrn; }
             set 
             { 
-                _ogrn = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _ogrn = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Ogrn");
             }
         }
@@ -2744,7 +2744,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _personGroupName; }
             set 
             { 
-                _personGroupName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _personGroupName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PersonGroupName");
             }
         }
@@ -2755,7 +2755,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _activityTypeName; }
             set 
             { 
-                _activityTypeName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _activityTypeName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ActivityTypeName");
             }
         }
@@ -2766,7 +2766,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _email; }
             set 
             { 
-                _email = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _email = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Email");
             }
         }
@@ -2777,7 +2777,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _snils; }
             set 
             { 
-                _snils = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _snils = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Snils");
             }
         }
@@ -2788,7 +2788,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _physicalPersonTypeName; }
             set 
             { 
-                _physicalPersonTypeName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _physicalPersonTypeName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("PhysicalPersonTypeName");
             }
         }
@@ -2799,7 +2799,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _markGroup1; }
             set 
             { 
-                _markGroup1 = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _markGroup1 = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MarkGroup1");
             }
         }
@@ -2810,7 +2810,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _markGroup2; }
             set 
             { 
-                _markGroup2 = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _markGroup2 = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MarkGroup2");
             }
         }
@@ -2821,7 +2821,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _markGroup3; }
             set 
             { 
-                _markGroup3 = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _markGroup3 = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("MarkGroup3");
             }
         }
@@ -2832,7 +2832,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _inspectorName; }
             set 
             { 
-                _inspectorName = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _inspectorName = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("InspectorName");
             }
         }
@@ -2853,7 +2853,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isInStealing; }
             set 
             { 
-                _isInStealing = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isInStealing = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsInStealing");
             }
         }
@@ -2864,7 +2864,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _notPresented; }
             set 
             { 
-                _notPresented = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _notPresented = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("NotPresented");
             }
         }
@@ -2875,7 +2875,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _notPresentedPreparation; }
             set 
             { 
-                _notPresentedPreparation = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _notPresentedPreparation = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("NotPresentedPreparation");
             }
         }
@@ -2886,7 +2886,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _notPresentedDismantling; }
             set 
             { 
-                _notPresentedDismantling = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _notPresentedDismantling = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("NotPresentedDismantling");
             }
         }
@@ -2897,7 +2897,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _tranzitSerie; }
             set 
             { 
-                _tranzitSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _tranzitSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("TranzitSerie");
             }
         }
@@ -2957,7 +2957,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentSerie; }
             set 
             { 
-                _identityDocumentSerie = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentSerie = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentSerie");
             }
         }
@@ -2967,7 +2967,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentNum; }
             set 
             { 
-                _identityDocumentNum = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentNum = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentNum");
             }
         }
@@ -3000,7 +3000,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _vIN_new; }
             set 
             { 
-                _vIN_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _vIN_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("VIN_new");
             }
         }
@@ -3011,7 +3011,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _color_new; }
             set 
             { 
-                _color_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _color_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Color_new");
             }
         }
@@ -3022,7 +3022,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmSerie_new; }
             set 
             { 
-                _currentPsmSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmSerie_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmSerie_new");
             }
         }
@@ -3033,7 +3033,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmNumber_new; }
             set 
             { 
-                _currentPsmNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmNumber_new");
             }
         }
@@ -3044,7 +3044,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _currentPsmIssued_new; }
             set 
             { 
-                _currentPsmIssued_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _currentPsmIssued_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CurrentPsmIssued_new");
             }
         }
@@ -3065,7 +3065,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _svrSerie_new; }
             set 
             { 
-                _svrSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _svrSerie_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SvrSerie_new");
             }
         }
@@ -3076,7 +3076,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _svrNumber_new; }
             set 
             { 
-                _svrNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _svrNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("SvrNumber_new");
             }
         }
@@ -3087,7 +3087,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _inspectorate_new; }
             set 
             { 
-                _inspectorate_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _inspectorate_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Inspectorate_new");
             }
         }
@@ -3118,7 +3118,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentNumber_new; }
             set 
             { 
-                _identityDocumentNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentNumber_new");
             }
         }
@@ -3129,7 +3129,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentSerie_new; }
             set 
             { 
-                _identityDocumentSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentSerie_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentSerie_new");
             }
         }
@@ -3140,7 +3140,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentNum_new; }
             set 
             { 
-                _identityDocumentNum_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentNum_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentNum_new");
             }
         }
@@ -3161,7 +3161,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _identityDocumentIssued_new; }
             set 
             { 
-                _identityDocumentIssued_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _identityDocumentIssued_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IdentityDocumentIssued_new");
             }
         }
@@ -3172,7 +3172,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _address_new; }
             set 
             { 
-                _address_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _address_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Address_new");
             }
         }
@@ -3183,7 +3183,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _leasingCompanyAddress_new; }
             set 
             { 
-                _leasingCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _leasingCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("LeasingCompanyAddress_new");
             }
         }
@@ -3194,7 +3194,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _region_new; }
             set 
             { 
-                _region_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _region_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Region_new");
             }
         }
@@ -3205,7 +3205,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _regionDistrict_new; }
             set 
             { 
-                _regionDistrict_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _regionDistrict_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("RegionDistrict_new");
             }
         }
@@ -3216,7 +3216,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _village_new; }
             set 
             { 
-                _village_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _village_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Village_new");
             }
         }
@@ -3227,7 +3227,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _street_new; }
             set 
             { 
-                _street_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _street_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Street_new");
             }
         }
@@ -3238,7 +3238,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _zipCode_new; }
             set 
             { 
-                _zipCode_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _zipCode_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ZipCode_new");
             }
         }
@@ -3249,7 +3249,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _city_new; }
             set 
             { 
-                _city_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _city_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("City_new");
             }
         }
@@ -3260,7 +3260,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _houseNumber_new; }
             set 
             { 
-                _houseNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _houseNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("HouseNumber_new");
             }
         }
@@ -3271,7 +3271,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _building_new; }
             set 
             { 
-                _building_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _building_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("Building_new");
             }
         }
@@ -3282,7 +3282,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _apartmentNumber_new; }
             set 
             { 
-                _apartmentNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _apartmentNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("ApartmentNumber_new");
             }
         }
@@ -3303,7 +3303,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _cityDistrict_new; }
             set 
             { 
-                _cityDistrict_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _cityDistrict_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CityDistrict_new");
             }
         }
@@ -3314,7 +3314,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupSerie_new; }
             set 
             { 
-                _checkupSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupSerie_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupSerie_new");
             }
         }
@@ -3325,7 +3325,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _checkupNumber_new; }
             set 
             { 
-                _checkupNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _checkupNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("CheckupNumber_new");
             }
         }
@@ -3336,7 +3336,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoSerie_new; }
             set 
             { 
-                _osagoSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoSerie_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoSerie_new");
             }
         }
@@ -3347,7 +3347,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoNumber_new; }
             set 
             { 
-                _osagoNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoNumber_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoNumber_new");
             }
         }
@@ -3378,7 +3378,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _insuranceCompanyName_new; }
             set 
             { 
-                _insuranceCompanyName_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _insuranceCompanyName_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("InsuranceCompanyName_new");
             }
         }
@@ -3389,7 +3389,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _insuranceCompanyAddress_new; }
             set 
             { 
-                _insuranceCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _insuranceCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("InsuranceCompanyAddress_new");
             }
         }
@@ -3400,7 +3400,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _osagoNote_new; }
             set 
             { 
-                _osagoNote_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _osagoNote_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("OsagoNote_new");
             }
         }
@@ -3422,7 +3422,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _isInLeasing_new; }
             set 
             { 
-                _isInLeasing_new = string.IsNullOrWhiteSpace(value) ? (String)null : value; 
+                _isInLeasing_new = string.IsNullOrWhiteSpace(value) ? null : value; 
                 OnPropertyChanged("IsInLeasing_new");
             }
         }
@@ -3444,7 +3444,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _grzNumber_new; }
             set
             {
-                _grzNumber_new = string.IsNullOrWhiteSpace(value) ? (String)null : value;
+                _grzNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzNumber_new");
             }
         }
@@ -3455,7 +3455,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _grzSerie_new; }
             set
             {
-                _grzSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value;
+                _grzSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzSerie_new");
             }
         }
@@ -3476,7 +3476,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get { return _tranzitSerie_new; }
             set
             {
-                _tranzitSerie_new = string.IsNullOrWhiteSpace(value) ? (String)null : value;
+                _tranzitSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("TranzitSerie_new");
             }
         }

@@ -230,7 +230,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _mark = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _mark = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Mark");
             }
         }
@@ -267,7 +267,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _markGroupName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _markGroupName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("MarkGroupName");
             }
         }
@@ -286,7 +286,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _carName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _carName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CarName");
             }
         }
@@ -323,7 +323,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _engineNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _engineNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("EngineNumber");
             }
         }
@@ -342,7 +342,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _workNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _workNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("WorkNumber");
             }
         }
@@ -361,7 +361,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _transmissionNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _transmissionNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("TransmissionNumber");
             }
         }
@@ -380,7 +380,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _mainAxleNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _mainAxleNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("MainAxleNumber");
             }
         }
@@ -399,7 +399,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _otherAxleNumbers = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _otherAxleNumbers = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OtherAxleNumbers");
             }
         }
@@ -418,7 +418,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _color = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _color = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Color");
             }
         }
@@ -455,7 +455,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _issuedGrz = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _issuedGrz = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IssuedGrz");
             }
         }
@@ -492,7 +492,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _grzSerie = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _grzSerie = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzSerie");
             }
         }
@@ -548,7 +548,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _note = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _note = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Note");
             }
         }
@@ -567,7 +567,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrSerie = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrSerie = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrSerie");
             }
         }
@@ -586,7 +586,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrNumber");
             }
         }
@@ -605,7 +605,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrIssued = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrIssued = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrIssued");
             }
         }
@@ -642,7 +642,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _osagoSerie = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _osagoSerie = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OsagoSerie");
             }
         }
@@ -661,7 +661,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _osagoNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _osagoNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OsagoNumber");
             }
         }
@@ -716,7 +716,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _insuranceCompanyName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _insuranceCompanyName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("InsuranceCompanyName");
             }
         }
@@ -735,7 +735,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _insuranceCompanyAddress = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _insuranceCompanyAddress = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("InsuranceCompanyAddress");
             }
         }
@@ -790,7 +790,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _inspectorate = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _inspectorate = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Inspectorate");
             }
         }
@@ -827,7 +827,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupSpecialMarks = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupSpecialMarks = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupSpecialMarks");
             }
         }
@@ -864,7 +864,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupResult = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupResult = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupResult");
             }
         }
@@ -901,7 +901,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupSerie = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupSerie = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupSerie");
             }
         }
@@ -920,7 +920,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupNumber");
             }
         }
@@ -939,7 +939,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupInspectorName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupInspectorName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupInspectorName");
             }
         }
@@ -958,7 +958,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupInspectorPost = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupInspectorPost = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupInspectorPost");
             }
         }
@@ -977,7 +977,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupInspectorateName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupInspectorateName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupInspectorateName");
             }
         }
@@ -996,7 +996,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupNumberOfAct = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupNumberOfAct = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupNumberOfAct");
             }
         }
@@ -1069,7 +1069,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _leasingContractNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _leasingContractNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("LeasingContractNumber");
             }
         }
@@ -1124,7 +1124,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _surname = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _surname = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Surname");
             }
         }
@@ -1143,7 +1143,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _firstname = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _firstname = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Firstname");
             }
         }
@@ -1162,7 +1162,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _middlename = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _middlename = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Middlename");
             }
         }
@@ -1181,7 +1181,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _sex = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _sex = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Sex");
             }
         }
@@ -1218,7 +1218,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _birthPlace = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _birthPlace = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("BirthPlace");
             }
         }
@@ -1237,7 +1237,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _citizenship = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _citizenship = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Citizenship");
             }
         }
@@ -1292,7 +1292,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentTypeName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentTypeName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentTypeName");
             }
         }
@@ -1311,7 +1311,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentNumber");
             }
         }
@@ -1348,7 +1348,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentIssued = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentIssued = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentIssued");
             }
         }
@@ -1385,7 +1385,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _address = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _address = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Address");
             }
         }
@@ -1404,7 +1404,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _region = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _region = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Region");
             }
         }
@@ -1423,7 +1423,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _regionDistrict = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _regionDistrict = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("RegionDistrict");
             }
         }
@@ -1442,7 +1442,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _village = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _village = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Village");
             }
         }
@@ -1461,7 +1461,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _city = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _city = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("City");
             }
         }
@@ -1480,7 +1480,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _cityDistrict = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _cityDistrict = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CityDistrict");
             }
         }
@@ -1499,7 +1499,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _street = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _street = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Street");
             }
         }
@@ -1518,7 +1518,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _houseNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _houseNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("HouseNumber");
             }
         }
@@ -1537,7 +1537,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _apartmentNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _apartmentNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("ApartmentNumber");
             }
         }
@@ -1556,7 +1556,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _building = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _building = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Building");
             }
         }
@@ -1575,7 +1575,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _zipCode = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _zipCode = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("ZipCode");
             }
         }
@@ -1594,7 +1594,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _physicalPersonGroup = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _physicalPersonGroup = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("PhysicalPersonGroup");
             }
         }
@@ -1613,7 +1613,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _phoneNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _phoneNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("PhoneNumber");
             }
         }
@@ -1632,7 +1632,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _isApk = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _isApk = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IsApk");
             }
         }
@@ -1651,7 +1651,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _kpp = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _kpp = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Kpp");
             }
         }
@@ -1688,7 +1688,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _personName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _personName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("PersonName");
             }
         }
@@ -1707,7 +1707,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _inn = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _inn = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Inn");
             }
         }
@@ -1726,7 +1726,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _ogrn = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _ogrn = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Ogrn");
             }
         }
@@ -1745,7 +1745,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _personGroupName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _personGroupName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("PersonGroupName");
             }
         }
@@ -1764,7 +1764,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _activityTypeName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _activityTypeName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("ActivityTypeName");
             }
         }
@@ -1783,7 +1783,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _email = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _email = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Email");
             }
         }
@@ -1802,7 +1802,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _snils = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _snils = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Snils");
             }
         }
@@ -1821,7 +1821,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _physicalPersonTypeName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _physicalPersonTypeName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("PhysicalPersonTypeName");
             }
         }
@@ -1840,7 +1840,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _markGroup1 = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _markGroup1 = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("MarkGroup1");
             }
         }
@@ -1859,7 +1859,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _markGroup2 = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _markGroup2 = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("MarkGroup2");
             }
         }
@@ -1878,7 +1878,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _markGroup3 = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _markGroup3 = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("MarkGroup3");
             }
         }
@@ -1897,7 +1897,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _inspectorName = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _inspectorName = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("InspectorName");
             }
         }
@@ -1916,7 +1916,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _operationType = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _operationType = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OperationType");
             }
         }
@@ -1935,7 +1935,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _hasOsago = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _hasOsago = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("HasOsago");
             }
         }
@@ -1990,7 +1990,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _notPresented = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _notPresented = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("NotPresented");
             }
         }
@@ -2009,7 +2009,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _notPresentedPreparation = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _notPresentedPreparation = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("NotPresentedPreparation");
             }
         }
@@ -2028,7 +2028,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _notPresentedDismantling = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _notPresentedDismantling = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("NotPresentedDismantling");
             }
         }
@@ -2047,7 +2047,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _grzNumber = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _grzNumber = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzNumber");
             }
         }
@@ -2084,7 +2084,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentSerie = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentSerie = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentSerie");
             }
         }
@@ -2103,7 +2103,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentNum = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentNum = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentNum");
             }
         }
@@ -2160,7 +2160,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _workNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _workNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("WorkNumber_new");
             }
         }
@@ -2179,7 +2179,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _color_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _color_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Color_new");
             }
         }
@@ -2198,7 +2198,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrSerie_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrSerie_new");
             }
         }
@@ -2217,7 +2217,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrNumber_new");
             }
         }
@@ -2236,7 +2236,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _discardSvrIssued_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _discardSvrIssued_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("DiscardSvrIssued_new");
             }
         }
@@ -2291,7 +2291,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _grzSerie_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _grzSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzSerie_new");
             }
         }
@@ -2310,7 +2310,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _grzNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _grzNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("GrzNumber_new");
             }
         }
@@ -2347,7 +2347,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _inspectorate_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _inspectorate_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Inspectorate_new");
             }
         }
@@ -2384,7 +2384,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentSerie_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentSerie_new");
             }
         }
@@ -2403,7 +2403,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentNum_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentNum_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentNum_new");
             }
         }
@@ -2440,7 +2440,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _identityDocumentIssued_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _identityDocumentIssued_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("IdentityDocumentIssued_new");
             }
         }
@@ -2459,7 +2459,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _address_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _address_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Address_new");
             }
         }
@@ -2478,7 +2478,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _region_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _region_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Region_new");
             }
         }
@@ -2497,7 +2497,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _regionDistrict_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _regionDistrict_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("RegionDistrict_new");
             }
         }
@@ -2516,7 +2516,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _village_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _village_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Village_new");
             }
         }
@@ -2535,7 +2535,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _street_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _street_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Street_new");
             }
         }
@@ -2554,7 +2554,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _zipCode_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _zipCode_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("ZipCode_new");
             }
         }
@@ -2573,7 +2573,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _city_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _city_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("City_new");
             }
         }
@@ -2592,7 +2592,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _houseNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _houseNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("HouseNumber_new");
             }
         }
@@ -2611,7 +2611,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _building_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _building_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("Building_new");
             }
         }
@@ -2630,7 +2630,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _apartmentNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _apartmentNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("ApartmentNumber_new");
             }
         }
@@ -2667,7 +2667,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _cityDistrict_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _cityDistrict_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CityDistrict_new");
             }
         }
@@ -2686,7 +2686,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupSerie_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupSerie_new");
             }
         }
@@ -2705,7 +2705,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _checkupNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _checkupNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("CheckupNumber_new");
             }
         }
@@ -2724,7 +2724,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _osagoSerie_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _osagoSerie_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OsagoSerie_new");
             }
         }
@@ -2743,7 +2743,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _osagoNumber_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _osagoNumber_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("OsagoNumber_new");
             }
         }
@@ -2798,7 +2798,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _insuranceCompanyName_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _insuranceCompanyName_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("InsuranceCompanyName_new");
             }
         }
@@ -2817,7 +2817,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                _insuranceCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? (null) : (value);
+                _insuranceCompanyAddress_new = string.IsNullOrWhiteSpace(value) ? null : value;
                 OnPropertyChanged("InsuranceCompanyAddress_new");
             }
         }
