@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using IS.DaldeNia.Platform.Common.Attributes;
+using IS.DaldeNia.Core.Data.Consts;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Domain.SpecialDocument;
 using Newtonsoft.Json;
 
@@ -124,7 +126,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             get
             { 
-                return (SpecialDocumentBlock?.Subtype_Id == 62) ? 
+                return (SpecialDocumentBlock?.Subtype_Id == SubtypeConsts.GrzAttraction) ? 
                     $"{(SpecialDocumentBlock?.Serie ?? string.Empty)} {Number:d4}" : 
                     $"{(SpecialDocumentBlock != null ? SpecialDocumentBlock?.Serie : string.Empty)} {FormattedNumber}"; 
             }
@@ -147,7 +149,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get
             {
                 return SpecialDocumentState?
-                        .FirstOrDefault(x => x.SpecialDocumentStateType_Id == 4 || x.SpecialDocumentStateType_Id == 3);
+                        .FirstOrDefault(x => x.SpecialDocumentStateType_Id == SpecialDocumentStateTypeConsts.Gave || x.SpecialDocumentStateType_Id == SpecialDocumentStateTypeConsts.GaveToTraidingOrganization);
             }
         }
 
@@ -169,7 +171,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get
             {
                 return SpecialDocumentState?
-                    .OrderByDescending(x => x.ChangeDate).Take(2).Where(x => x.SpecialDocumentStateType_Id == 5)
+                    .OrderByDescending(x => x.ChangeDate).Take(2).Where(x => x.SpecialDocumentStateType_Id == SpecialDocumentStateTypeConsts.Spoiled)
                     .Count() == 1;
             }
         }
@@ -180,7 +182,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get
             {
                 return SpecialDocumentState?
-                    .Where(x => x.SpecialDocumentStateType_Id == 1 || x.SpecialDocumentStateType_Id == 7)
+                    .Where(x => x.SpecialDocumentStateType_Id == SpecialDocumentStateTypeConsts.ReceptToCentralStore || x.SpecialDocumentStateType_Id == SpecialDocumentStateTypeConsts.Returned)
                     .OrderByDescending(x => x.ChangeDate)
                     .Take(2)
                     .ToList();

@@ -2,6 +2,7 @@ using System;
 using System.Data.Objects.DataClasses;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 namespace IS.DaldeNia.Platform.Core.Data
 {
 	/// <summary>
@@ -264,15 +265,15 @@ namespace IS.DaldeNia.Platform.Core.Data
 					return "";
 				switch (Status.Value)
 				{
-					case 0:
+					case USMTStatusConsts.Error:
 						return "Ошибка";
-					case 1:
+					case USMTStatusConsts.Resolved:
 						return "Отправлено";
-					case 2:
+					case USMTStatusConsts.MarkedForSending:
 						return "Отмечено на отправку";
-					case 3:
+					case USMTStatusConsts.ProccessedWithErrors:
 						return "Ошибка при обработке в МСХ";
-					case 4:
+					case USMTStatusConsts.Corrected:
 						return "Исправлено";
 					default:
 						return "";

@@ -1,5 +1,6 @@
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Attributes;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 using System;
 using System.Linq;
 
@@ -362,7 +363,7 @@ namespace IS.DaldeNia.Platform.Core.Data
 
         public bool IsPhysical
         {
-            get { return PersonGroup_Id != 2; }
+            get { return PersonGroup_Id != PersonGroupTypeConsts.JuridicalPerson; }
         }
         public string Email
         {
@@ -560,7 +561,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             set
             {
-                if (_personGroup_Id == 2)
+                if (_personGroup_Id == PersonGroupTypeConsts.JuridicalPerson)
                 {
                     changingOrganizationType = value;
                     OnPropertyChanged("ChangingOrganizationType");

@@ -5,6 +5,7 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System.Linq;
 
     using IS.DaldeNia.Platform.Core.Data.Interface;
+    using IS.DaldeNia.Platform.Core.Data.Consts;
 
     public class USMTCertificateView : USMTReportFederalCertificateSet, IMarkedForSending
     {
@@ -31,32 +32,32 @@ namespace IS.DaldeNia.Platform.Core.Data
             {
                 switch (this.ConfirmStatus)
                 {
-                    case 0:
+                    case ConfirmStatusConsts.Initializing:
                         return "Инициализация";
-                    case 3:
+                    case ConfirmStatusConsts.Proccessed:
                         if (!this.CertificateTimestamp.HasValue)
                         {
-                            if (this.StatusDeleted == 0)
+                            if (this.StatusDeleted == USMTStatusDeleteConsts.NotSent)
                             {
                                 return "Запись удалена (Не отправлено)";
                             }
 
-                            if (this.StatusDeleted == 2)
+                            if (this.StatusDeleted == USMTStatusDeleteConsts.Sent)
                             {
                                 return "Запись удалена (Отправлено)";
                             }
 
-                            if (this.StatusDeleted == 1)
+                            if (this.StatusDeleted == USMTStatusDeleteConsts.Processed)
                             {
                                 return "Запись удалена (В обработке)";
                             }
 
-                            if (this.StatusDeleted == 3 && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                            if (this.StatusDeleted == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                             {
                                 return "Запись удалена (Имеет отметку)";
                             }
 
-                            if (this.StatusDeleted == 3)
+                            if (this.StatusDeleted == USMTStatusDeleteConsts.Error)
                             {
                                 return "Запись удалена (Произошла ошибка)";
                             }
@@ -65,7 +66,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                         }
                         return "Успешно обработано в МСХ";
 
-                    case 4:
+                    case ConfirmStatusConsts.ProccessedWithErrors:
                         if (!this.CertificateTimestamp.HasValue)
                         {
                             return "Запись удалена";
@@ -73,10 +74,10 @@ namespace IS.DaldeNia.Platform.Core.Data
 
                         return "Обработано в МСХ с ошибками";
 
-                    case 1:
+                    case ConfirmStatusConsts.Queued:
                         return "В очереди на отправку";
 
-                    case 2:
+                    case ConfirmStatusConsts.Sent:
                         return "Отправлено в МСХ";
                 }
 
@@ -101,7 +102,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             get
             {
-                if (this.ConfirmStatus != 4)
+                if (this.ConfirmStatus != ConfirmStatusConsts.ProccessedWithErrors)
                 {
                     return string.Empty;
                 }

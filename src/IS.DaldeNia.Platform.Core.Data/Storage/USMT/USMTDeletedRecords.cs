@@ -3,6 +3,7 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System;
     using System.Data.Objects;
     using System.Linq;
+    using IS.DaldeNia.Platform.Core.Data.Consts;
 
     public class USMTDeletedRecordsView : USMTDeletedRecords, IMarkedForSending
     {
@@ -26,27 +27,27 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             get
             {
-                if (this.Status == 0)
+                if (this.Status == USMTStatusDeleteConsts.NotSent)
                 {
                     return "Не отправлено";
                 }
                  
-                if (this.Status == 1)
+                if (this.Status == USMTStatusDeleteConsts.Processed)
                 {
                     return "В обработке";
                 }
                  
-                if (this.Status == 2)
+                if (this.Status == USMTStatusDeleteConsts.Sent)
                 {
                     return "Отправлено";
                 }
                  
-                if (this.Status == 3 && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                if (this.Status == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                 {
                     return "Удаление не выполнено(имеет отметку)";
                 }
                  
-                if (this.Status == 3)
+                if (this.Status == USMTStatusDeleteConsts.Error)
                 {
                     return "Произошла ошибка";
                 }

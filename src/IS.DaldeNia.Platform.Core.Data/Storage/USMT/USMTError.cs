@@ -3,6 +3,7 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System;
     using System.Data.Objects;
     using System.Linq;
+    using IS.DaldeNia.Platform.Core.Data.Consts;
 
     public class USMTErrorView : USMTError, IMarkedForSending
     {
@@ -28,27 +29,27 @@ namespace IS.DaldeNia.Platform.Core.Data
                 {
                     if (this.ConfirmStatus != null)
                     {
-                        if (this.StatusDeleted == 0)
+                        if (this.StatusDeleted == USMTStatusDeleteConsts.NotSent)
                         {
                             return "Запись удалена (Не отправлено)";
                         }
 
-                        if (this.StatusDeleted == 2)
+                        if (this.StatusDeleted == USMTStatusDeleteConsts.Sent)
                         {
                             return "Запись удалена (Отправлено)";
                         }
 
-                        if (this.StatusDeleted == 1)
+                        if (this.StatusDeleted == USMTStatusDeleteConsts.Processed)
                         {
                             return "Запись удалена (В обработке)";
                         }
 
-                        if (this.StatusDeleted == 3 && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                        if (this.StatusDeleted == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                         {
                             return "Запись удалена (Имеет отметку)";
                         }
 
-                        if (this.StatusDeleted == 3 )
+                        if (this.StatusDeleted == USMTStatusDeleteConsts.Error )
                         {
                             return "Запись удалена (Произошла ошибка)";
                         }
@@ -62,7 +63,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                 
                 if (this.Status == null)
                 {
-                    if (this.ConfirmStatus == null && this.StatusInErrorSet == 2)
+                    if (this.ConfirmStatus == null && this.StatusInErrorSet == USMTStatusConsts.MarkedForSending)
                     {
                         return "Отмечено на отправку (сброс)";
                     }

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using IS.DaldeNia.Platform.Common.Attributes;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.Platform.Core.Data
 {
@@ -22,9 +23,9 @@ namespace IS.DaldeNia.Platform.Core.Data
 			get
 			{
 				if (Id == 0) return "всех платежей";
-				if (Id == 3) return "госпошлины";
-				if (Id == 2) return "сбора";
-				if (Id == 1) return "штрафа";
+				if (Id == PaymentGroupConsts.Gostax) return "госпошлины";
+				if (Id == PaymentGroupConsts.Tax) return "сбора";
+				if (Id == PaymentGroupConsts.Penalty) return "штрафа";
 
 				throw new NotSupportedException("Неизвестный тип группы платежа.");
 			}
