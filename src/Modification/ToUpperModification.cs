@@ -54,7 +54,6 @@ namespace IS.DaldeNia.Platform.Core.Data
             }
             foreach (var item in enumerableTypeProperties)
             {
-                var childType = item.PropertyType.GetGenericArguments()[0];
                 var valueItems = (IEnumerable<object>)item.GetValue(o, null);
 
                 if (valueItems != null)

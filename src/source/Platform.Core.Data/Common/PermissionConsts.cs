@@ -52,7 +52,7 @@ namespace IS.DaldeNia.Core.Data.Consts
         /// <returns></returns>
         public static List<long> GetCheckupByCategoryList()
         {
-            var Checkups = new List<long>
+            return new List<long>
             {
                 PlatformActionTypeConsts.CheckupAI,
 PlatformActionTypeConsts.CheckupAII,
@@ -65,8 +65,6 @@ PlatformActionTypeConsts.CheckupE,
 PlatformActionTypeConsts.CheckupF,
 PlatformActionTypeConsts.CheckupTrailer
             };
-
-            return Checkups;
         }
 
 

@@ -22,8 +22,7 @@ namespace IS.DaldeNia.Platform.Core.Data.AddressParser.KLADR
         {
             if (!string.IsNullOrWhiteSpace(name))
             {
-                int? regionCode = GetCodeRegionByName(name) ?? throw new Exception("Регион не найден. Метод GetRegionCodeByStringName");
-                return regionCode ?? 0;
+                return GetCodeRegionByName(name) ?? throw new Exception("Регион не найден. Метод GetRegionCodeByStringName");
             }
 
             throw new ArgumentNullException("Не заполнено название региона!Метод GetRegionCodeByStringName.");
