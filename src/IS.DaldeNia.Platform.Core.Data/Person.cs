@@ -201,32 +201,32 @@ namespace IS.DaldeNia.Platform.Core.Data
             if (string.IsNullOrWhiteSpace(inn))
                 return false;
 
-            byte[] inn1MasFl = new byte[] { 2, 4, 10, 3, 5, 9, 4, 6, 8 };
-            byte[] inn2MasFl = new byte[] { 7, 2, 4, 10, 3, 5, 9, 4, 6, 8 };
-            byte[] inn3MasFl = new byte[] { 3, 7, 2, 4, 10, 3, 5, 9, 4, 6, 8 };
+            byte[] controlWeights10 = new byte[] { 2, 4, 10, 3, 5, 9, 4, 6, 8 };
+            byte[] controlWeights11 = new byte[] { 7, 2, 4, 10, 3, 5, 9, 4, 6, 8 };
+            byte[] controlWeights12 = new byte[] { 3, 7, 2, 4, 10, 3, 5, 9, 4, 6, 8 };
 
-            bool formcl = false;
+            bool isValid = false;
 
             if (inn.Length == 10)
             {
-                int rajIn = 0;
-                int pInn = 0;
+                int controlSum = 0;
+                int digit = 0;
                 for (byte i = 0; i < 9; i++)
                 {
-                    if (int.TryParse(inn[i].ToString(), out pInn))
+                    if (int.TryParse(inn[i].ToString(), out digit))
                     {
-                        rajIn += pInn * inn1MasFl[i];
+                        controlSum += digit * controlWeights10[i];
                     }
                     else
                     {
                         return false;
                     }
                 }
-                rajIn %= 11;
-                rajIn %= 10;
-                if (int.TryParse(inn[9].ToString(), out pInn))
+                controlSum %= 11;
+                controlSum %= 10;
+                if (int.TryParse(inn[9].ToString(), out digit))
                 {
-                    formcl = pInn == rajIn;
+                    isValid = digit == controlSum;
                 }
                 else
                 {
@@ -236,46 +236,46 @@ namespace IS.DaldeNia.Platform.Core.Data
 
             if (inn.Length == 12)
             {
-                int rajIn1 = 0;
-                int rajIn2 = 0;
-                int pInn = 0;
+                int controlSum11 = 0;
+                int controlSum12 = 0;
+                int digit = 0;
                 for (byte i = 0; i < 10; i++)
                 {
-                    if (int.TryParse(inn[i].ToString(), out pInn))
+                    if (int.TryParse(inn[i].ToString(), out digit))
                     {
-                        rajIn1 += pInn * inn2MasFl[i];
+                        controlSum11 += digit * controlWeights11[i];
                     }
                     else
                     {
                         return false;
                     }
                 }
-                rajIn1 %= 11;
-                rajIn1 %= 10;
+                controlSum11 %= 11;
+                controlSum11 %= 10;
                 for (byte i = 0; i < 11; i++)
                 {
-                    if (int.TryParse(inn[i].ToString(), out pInn))
+                    if (int.TryParse(inn[i].ToString(), out digit))
                     {
-                        rajIn2 += pInn * inn3MasFl[i];
+                        controlSum12 += digit * controlWeights12[i];
                     }
                     else
                     {
                         return false;
                     }
                 }
-                rajIn2 %= 11;
-                rajIn2 %= 10;
-                formcl = false;
-                if (int.TryParse(inn[10].ToString(), out pInn) && pInn == rajIn1)
+                controlSum12 %= 11;
+                controlSum12 %= 10;
+                isValid = false;
+                if (int.TryParse(inn[10].ToString(), out digit) && digit == controlSum11)
                 {
-                    if (int.TryParse(inn[11].ToString(), out pInn) && pInn == rajIn2)
+                    if (int.TryParse(inn[11].ToString(), out digit) && digit == controlSum12)
                     {
-                        formcl = true;
+                        isValid = true;
                     }
                 }
             }
 
-            return formcl;
+            return isValid;
         }
 
         /// <summary>
@@ -291,51 +291,51 @@ namespace IS.DaldeNia.Platform.Core.Data
             if (ogrn.Length != 13 && ogrn.Length != 15)
                 return false;
 
-            bool formcl = false;
+            bool isValid = false;
 
             if (ogrn.Length == 13)
             {
-                long rajOg = 0;
-                int pOg = 0;
-                long orn1t;
-                if (!long.TryParse(ogrn.Substring(0, 12), out orn1t))
+                long controlDigit = 0;
+                int lastDigit = 0;
+                long ogrnBody;
+                if (!long.TryParse(ogrn.Substring(0, 12), out ogrnBody))
                 {
                     return false;
                 }
-                if (!int.TryParse(ogrn[12].ToString(), out pOg))
+                if (!int.TryParse(ogrn[12].ToString(), out lastDigit))
                 {
                     return false;
                 }
-                rajOg = orn1t % 11;
-                if (rajOg > 9)
+                controlDigit = ogrnBody % 11;
+                if (controlDigit > 9)
                 {
-                    rajOg = rajOg - Convert.ToInt32(Math.Round(Convert.ToDouble(rajOg) / 10) * 10);
+                    controlDigit = controlDigit - Convert.ToInt32(Math.Round(Convert.ToDouble(controlDigit) / 10) * 10);
                 }
-                formcl = rajOg == pOg;
+                isValid = controlDigit == lastDigit;
             }
 
             if (ogrn.Length == 15)
             {
-                long rajOg = 0;
-                int pOg = 0;
-                long orn1t;
-                if (!long.TryParse(ogrn.Substring(0, 14), out orn1t))
+                long controlDigit = 0;
+                int lastDigit = 0;
+                long ogrnBody;
+                if (!long.TryParse(ogrn.Substring(0, 14), out ogrnBody))
                 {
                     return false;
                 }
-                if (!int.TryParse(ogrn[14].ToString(), out pOg))
+                if (!int.TryParse(ogrn[14].ToString(), out lastDigit))
                 {
                     return false;
                 }
-                rajOg = orn1t % 13;
-                if (rajOg > 9)
+                controlDigit = ogrnBody % 13;
+                if (controlDigit > 9)
                 {
-                    rajOg = rajOg - Convert.ToInt32(Math.Round(Convert.ToDouble(rajOg) / 10) * 10);
+                    controlDigit = controlDigit - Convert.ToInt32(Math.Round(Convert.ToDouble(controlDigit) / 10) * 10);
                 }
-                formcl = rajOg == pOg;
+                isValid = controlDigit == lastDigit;
             }
 
-            return formcl;
+            return isValid;
         }
 
         /// <summary>
