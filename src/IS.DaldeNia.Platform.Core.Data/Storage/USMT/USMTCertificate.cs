@@ -5,7 +5,6 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System.Linq;
 
     using IS.DaldeNia.Platform.Core.Data.Interface;
-    using IS.DaldeNia.Platform.Core.Data.Consts;
 
     public class USMTCertificateView : USMTReportFederalCertificateSet, IMarkedForSending
     {
@@ -32,32 +31,32 @@ namespace IS.DaldeNia.Platform.Core.Data
             {
                 switch (this.ConfirmStatus)
                 {
-                    case ConfirmStatusConsts.Initializing:
+                    case (int)UploadStatus.Initialization:
                         return "Инициализация";
-                    case ConfirmStatusConsts.Proccessed:
+                    case (int)UploadStatus.Upload:
                         if (!this.CertificateTimestamp.HasValue)
                         {
-                            if (this.StatusDeleted == USMTStatusDeleteConsts.NotSent)
+                            if (this.StatusDeleted == (int)DocumentDeletionStatus.NotUploaded)
                             {
                                 return "Запись удалена (Не отправлено)";
                             }
 
-                            if (this.StatusDeleted == USMTStatusDeleteConsts.Sent)
+                            if (this.StatusDeleted == (int)DocumentDeletionStatus.Uploaded)
                             {
                                 return "Запись удалена (Отправлено)";
                             }
 
-                            if (this.StatusDeleted == USMTStatusDeleteConsts.Processed)
+                            if (this.StatusDeleted == (int)DocumentDeletionStatus.Processing)
                             {
                                 return "Запись удалена (В обработке)";
                             }
 
-                            if (this.StatusDeleted == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                            if (this.StatusDeleted == (int)DocumentDeletionStatus.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                             {
                                 return "Запись удалена (Имеет отметку)";
                             }
 
-                            if (this.StatusDeleted == USMTStatusDeleteConsts.Error)
+                            if (this.StatusDeleted == (int)DocumentDeletionStatus.Error)
                             {
                                 return "Запись удалена (Произошла ошибка)";
                             }
@@ -66,7 +65,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                         }
                         return "Успешно обработано в МСХ";
 
-                    case ConfirmStatusConsts.ProccessedWithErrors:
+                    case (int)UploadStatus.UploadWithError:
                         if (!this.CertificateTimestamp.HasValue)
                         {
                             return "Запись удалена";
@@ -74,10 +73,10 @@ namespace IS.DaldeNia.Platform.Core.Data
 
                         return "Обработано в МСХ с ошибками";
 
-                    case ConfirmStatusConsts.Queued:
+                    case (int)UploadStatus.InQueueForDispatch:
                         return "В очереди на отправку";
 
-                    case ConfirmStatusConsts.Sent:
+                    case (int)UploadStatus.Sent:
                         return "Отправлено в МСХ";
                 }
 
@@ -102,7 +101,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             get
             {
-                if (this.ConfirmStatus != ConfirmStatusConsts.ProccessedWithErrors)
+                if (this.ConfirmStatus != (int)UploadStatus.UploadWithError)
                 {
                     return string.Empty;
                 }

@@ -3,7 +3,6 @@ namespace IS.DaldeNia.Platform.Core.Data
     using System;
     using System.Data.Objects;
     using System.Linq;
-    using IS.DaldeNia.Platform.Core.Data.Consts;
 
     public class USMTDeletedRecordsView : USMTDeletedRecords, IMarkedForSending
     {
@@ -27,27 +26,27 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             get
             {
-                if (this.Status == USMTStatusDeleteConsts.NotSent)
+                if (this.Status == (int)DocumentDeletionStatus.NotUploaded)
                 {
                     return "Не отправлено";
                 }
                  
-                if (this.Status == USMTStatusDeleteConsts.Processed)
+                if (this.Status == (int)DocumentDeletionStatus.Processing)
                 {
                     return "В обработке";
                 }
                  
-                if (this.Status == USMTStatusDeleteConsts.Sent)
+                if (this.Status == (int)DocumentDeletionStatus.Uploaded)
                 {
                     return "Отправлено";
                 }
                  
-                if (this.Status == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                if (this.Status == (int)DocumentDeletionStatus.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                 {
                     return "Удаление не выполнено(имеет отметку)";
                 }
                  
-                if (this.Status == USMTStatusDeleteConsts.Error)
+                if (this.Status == (int)DocumentDeletionStatus.Error)
                 {
                     return "Произошла ошибка";
                 }

@@ -29,27 +29,27 @@ namespace IS.DaldeNia.Platform.Core.Data
                 {
                     if (this.ConfirmStatus != null)
                     {
-                        if (this.StatusDeleted == USMTStatusDeleteConsts.NotSent)
+                        if (this.StatusDeleted == (int)DocumentDeletionStatus.NotUploaded)
                         {
                             return "Запись удалена (Не отправлено)";
                         }
 
-                        if (this.StatusDeleted == USMTStatusDeleteConsts.Sent)
+                        if (this.StatusDeleted == (int)DocumentDeletionStatus.Uploaded)
                         {
                             return "Запись удалена (Отправлено)";
                         }
 
-                        if (this.StatusDeleted == USMTStatusDeleteConsts.Processed)
+                        if (this.StatusDeleted == (int)DocumentDeletionStatus.Processing)
                         {
                             return "Запись удалена (В обработке)";
                         }
 
-                        if (this.StatusDeleted == USMTStatusDeleteConsts.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
+                        if (this.StatusDeleted == (int)DocumentDeletionStatus.Error && this.ResultText?.Contains("имеет отметку об удалении") == true)
                         {
                             return "Запись удалена (Имеет отметку)";
                         }
 
-                        if (this.StatusDeleted == USMTStatusDeleteConsts.Error )
+                        if (this.StatusDeleted == (int)DocumentDeletionStatus.Error )
                         {
                             return "Запись удалена (Произошла ошибка)";
                         }
