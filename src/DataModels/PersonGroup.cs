@@ -34,6 +34,6 @@ public class PersonGroup : DomainObject
 
     public override int GetHashCode()
     {
-        return (PersonGroupType.ToString() + ParentPersonGroupType.ToString()).GetHashCode();
+        return PersonGroupType.GetHashCode();
     }
 }

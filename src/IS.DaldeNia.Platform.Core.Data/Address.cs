@@ -46,7 +46,7 @@ namespace IS.DaldeNia.Platform.Core.Data
 		{
 		}
 
-		public Address(string ZipCode, string RegionDistrict, string City, string Village, string CityDistrict, string RuralSettlement, string PlanningStructure, string Street, string HouseNumber, string Building, string ApartmentNumber, long Region_Id, string RegionName, string District)
+		public Address(string ZipCode, string RegionDistrict, string City, string Village, string CityDistrict, string RuralSettlement, string PlanningStructure, string Street, string HouseNumber, string Building, string ApartmentNumber, long? Region_Id, string RegionName, string District)
 		{
 			this.ZipCode = ZipCode;
 			this.RegionDistrict = RegionDistrict;

@@ -75,7 +75,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                     HouseNumber,
                     Building,
                     ApartmentNumber,
-                    Region_Id.Value,
+                    Region_Id,
                     Region == null ? string.Empty : Region.Name,
                     District);
             }
@@ -383,6 +383,8 @@ namespace IS.DaldeNia.Platform.Core.Data
                 return false;
 
             string first9 = snils.Substring(0, 3) + snils.Substring(4, 3) + snils.Substring(8, 3);
+            if (!(first9 + snils.Substring(12, 2)).All(c => c >= '0' && c <= '9'))
+                return false;
             int snilsControlSum = Convert.ToInt32(snils.Substring(12, 2));
             int dig = 0;
             for (int i = 0; i <= 8; i++)

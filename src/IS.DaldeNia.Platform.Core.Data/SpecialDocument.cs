@@ -139,7 +139,7 @@ namespace IS.DaldeNia.Platform.Core.Data
                 return SpecialDocumentState?
                         .OrderByDescending(x => x.ChangeDate)
                         .ThenByDescending(a => a.SpecialDocumentStateType.Level)
-                        .First();
+                        .FirstOrDefault();
             }
         }
 

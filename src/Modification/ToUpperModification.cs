@@ -9,6 +9,8 @@ namespace IS.DaldeNia.Platform.Core.Data
 {
     public class ToUpperModification
     {
+        private readonly HashSet<object> _converted = new HashSet<object>();
+
         public ToUpperModification()
         {
         }
@@ -20,7 +22,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         public void ConvertToUpperStringProperties(Object o, object parent)
         {
 
-            if (o == null)
+            if (parent == null)
+                _converted.Clear();
+
+            if (o == null || !_converted.Add(o))
                 return;
 
             Type type = o.GetType();

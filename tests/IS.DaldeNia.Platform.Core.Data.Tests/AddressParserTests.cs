@@ -78,14 +78,16 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
         }
 
         [Theory]
-        [InlineData("644,305000,46,,Курск,,Ленина,1,,")]
-        [InlineData("643,30500,46,,Курск,,Ленина,1,,")]
-        [InlineData("643,305000,4,,Курск,,Ленина,1,,")]
-        [InlineData("643,305000,46,Курск,Ленина,1")]
-        [InlineData("")]
-        public void IsCheckFormatRejectsWrongStrings(string address)
+        [InlineData("643,385000,01,,Майкоп,,Ленина,1,,", true)]
+        [InlineData("644,305000,46,,Курск,,Ленина,1,,", false)]
+        [InlineData("643,30500,46,,Курск,,Ленина,1,,", false)]
+        [InlineData("643,305000,4,,Курск,,Ленина,1,,", false)]
+        [InlineData("643,305000,4А,,Курск,,Ленина,1,,", false)]
+        [InlineData("643,305000,46,Курск,Ленина,1", false)]
+        [InlineData("", false)]
+        public void IsCheckFormatChecksEachPart(string address, bool expected)
         {
-            Assert.False(AddressParserFromString.IsCheckFormat(address));
+            Assert.Equal(expected, AddressParserFromString.IsCheckFormat(address));
         }
     }
 }

@@ -50,6 +50,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("643,305000,46,Курский район,Курск,Шумаково,Ленина,1,2,3", person.FullAddressKladr);
             Assert.Equal(",305000,Курская область,Курский,Курский район,Курск,,,Шумаково,,Ленина,1,2,3", person.FullAddress);
             Assert.Equal("305000,Курская область,Курский район,Курск,Шумаково,Ленина,1,2,3", person.EcisAddress);
+            Assert.Null(new Person { City = "Курск" }.Address.Region_Id);
         }
     }
 }

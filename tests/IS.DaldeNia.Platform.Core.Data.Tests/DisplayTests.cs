@@ -16,6 +16,10 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("Иванович оглы", physical.Middlename);
             Assert.Null(legal.Surname);
             Assert.Null(legal.Firstname);
+
+            physical.Name = "Петров Пётр";
+            Assert.Equal("Петров", physical.Surname);
+            Assert.Equal("", physical.Middlename);
         }
 
         [Fact]
@@ -35,6 +39,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
 
             Assert.Equal("Паспорт 3804 123456,выдан УМВД 01.05.2010", person.FullIdentituDocument);
             Assert.Equal("Курск,Ленина,1,3", person.ShortAddress);
+            Assert.Equal("Курск,3", new PersonViewPlatform { City = "Курск", ApartmentNumber = "3" }.ShortAddress);
             Assert.Equal("Ж", person.TextSex);
             Assert.Equal("", new PersonViewPlatform().TextSex);
             Assert.Equal("Паспорт", new PersonViewPlatform { IdentityDocument = "Паспорт", IdentityDocumentIssued = "УМВД" }.FullIdentituDocument);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -49,6 +50,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Single(role.ChildRole);
             Assert.Single(role.InspectorRole);
             Assert.Empty(new PaymentGroup("Штраф").KBK);
+            Assert.Empty(new InspectorateReceiptInvoiceWaybill("Петров", DateTime.Today, DateTime.Today, "1", null, null, null).InspectorateSpecialDocumentBlock);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Consts;
 using Xunit;
@@ -26,6 +27,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("Арест", CarConstrainTypeConsts.GetConstraintName(CarConstrainTypeConsts.Arrest));
             Assert.Equal(PersonGroupTypeConsts.PhysicalPerson, PersonGroupTypeConsts.GetGroup(PersonGroupType.PhysicalPerson));
             Assert.Equal(PersonGroupTypeConsts.JuridicalPerson, PersonGroupTypeConsts.GetGroup(PersonGroupType.JuridicalPerson));
+            Assert.Single(new HashSet<PersonGroup> { new PersonGroup(PersonGroupType.PhysicalPerson, "Физ"), new PersonGroup(PersonGroupType.PhysicalPerson, PersonGroupType.JuridicalPerson, "Физ") });
         }
 
         [Fact]

@@ -37,6 +37,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
         [InlineData("112-233-445 96", false)]
         [InlineData("112-233-445_95", false)]
         [InlineData("11223344595", false)]
+        [InlineData("112-233-4А5 95", false)]
         [InlineData("", false)]
         public void CheckSnils(string snils, bool expected)
         {

@@ -29,6 +29,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             var given = State(25, 3, 1);
             var spoiled = State(25, 5, 2);
             var document = new SpecialDocument();
+            Assert.Null(document.CurrentState);
             foreach (var state in new[] { returned, spoiled, given, returnedAgain })
                 document.SpecialDocumentState.Add(state);
 

@@ -27,6 +27,14 @@ namespace IS.DaldeNia.Platform.Core.Data.Tests
             Assert.Equal("КУРСКАЯ ОБЛАСТЬ", person.Region.Name);
             Assert.Equal("ПП-1", person.PaymentDocument.Single().Number);
             Assert.Equal("примечание", person.PaymentDocument.Single().Note);
+
+            var first = new AdjustmentPayment { KBKAdjustment = "к1" };
+            var second = new AdjustmentPayment { KBKAdjustment = "к2" };
+            first.UnknownPayment = new UnknownPayment { AdjustmentPayment = second };
+            second.UnknownPayment = new UnknownPayment { Number = "пп-2", AdjustmentPayment = first };
+            new ToUpperModification().ConvertToUpperStringProperties(first, null);
+            Assert.Equal("К2", second.KBKAdjustment);
+            Assert.Equal("ПП-2", second.UnknownPayment.Number);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         {
             this.InspectorateSpecialDocumentBlock = new System.Collections.Generic.HashSet<InspectorateSpecialDocumentBlock>();
         }
-        public InspectorateReceiptInvoiceWaybill(string InspectorFullName, System.DateTime OperationDate, System.DateTime DocumentDate, string Number, string Note, Inspector IssueInspector, Inspector Inspector)
+        public InspectorateReceiptInvoiceWaybill(string InspectorFullName, System.DateTime OperationDate, System.DateTime DocumentDate, string Number, string Note, Inspector IssueInspector, Inspector Inspector) : this()
         {
             this.InspectorFullName = InspectorFullName;
             this.OperationDate = OperationDate;

@@ -142,7 +142,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         public string Name
         {
             get { return _name; }
-            set { _name = value; OnPropertyChanged("Name"); }
+            set { _name = value; _surname = _firstname = _middlename = null; OnPropertyChanged("Name"); }
         }
         public long? ActivityType_Id
         {
@@ -585,7 +585,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             get
             {
                 return $"{City},{Village},{Street},{HouseNumber},{Building},{ApartmentNumber}".
-                    Replace(",,", ",").Replace(",,", ",").Trim(',');
+                    Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Trim(',');
             }
         }
         

@@ -58,7 +58,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Consts
 
         public static string RegisterUSMTCheckupOperation = "Прохождение ТО в других регионах";
         public static string RegisterUSMTCarDeregistration = "Техника, подлежащая снятию";
-        public static string RegisterUSMTUnavailableDocuments = "Сведения о включении в реестр техники, имеющей ограничения по регистрации";
+        public static string RegisterUSMTUnavailableDocuments = "Сведения о включении в реестр недействительных документов";
         public static string RegisterUSMTWrittenOrStealingSpecialDocument = "Сведения о включении в реестр утраченных и списанных бланков защищенной специальной продукции и государственных регистрационных знаков";
         public static string RegisterUSMTCarRestrictionAboutRegistration = "Сведения о включении в реестр техники, имеющей ограничения по регистрации";
 

@@ -114,7 +114,7 @@ namespace IS.DaldeNia.Platform.Core.Data.AddressParser.KLADR
 
         private static bool IsCheckOnlyNumbers(string value)
         {
-            var rex = new Regex(@"^[1-9][0-9]*", RegexOptions.IgnoreCase);
+            var rex = new Regex(@"^[0-9]+$", RegexOptions.IgnoreCase);
             return rex.IsMatch(value);
         }
 
